@@ -1,5 +1,5 @@
 // Does the host's part: finds the compiled view by its identifier, activates it and prints
-// what it writes, one line per model. Each argument is one model's Content; none gives null.
+// what it writes, one line per model.
 using System;
 using System.Dynamic;
 using System.IO;
@@ -21,7 +21,7 @@ foreach (var content in args.Length > 0 ? args : new string[] { null })
     var viewData = new ViewDataDictionary<dynamic>(new EmptyModelMetadataProvider(), new ModelStateDictionary());
     viewData.Model = model;
     var writer = new StringWriter();
-    var page = (RazorPage<dynamic>)Activator.CreateInstance(view)!;
+    var page = (RazorPage<dynamic>)Activator.CreateInstance(view);
     page.ViewContext = new ViewContext { Writer = writer, ViewData = viewData };
     page.ViewData = viewData;
     page.HtmlEncoder = HtmlEncoder.Default;
