@@ -22,7 +22,7 @@ foreach (var content in args.Length > 0 ? args : new string[] { null })
     viewData.Model = model;
     var writer = new StringWriter();
     var page = (RazorPage<dynamic>)Activator.CreateInstance(view);
-    page.ViewContext = new ViewContext { Writer = writer, ViewData = viewData };
+    page.ViewContext = new ViewContext { Writer = writer };
     page.ViewData = viewData;
     page.HtmlEncoder = HtmlEncoder.Default;
     await page.ExecuteAsync();
